@@ -1,0 +1,267 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Slider = UnityEngine.UI.Slider;
+using Button = UnityEngine.UI.Button;
+using Transform = UnityEngine.Transform;
+using Vector3 = UnityEngine.Vector3;
+
+public partial class Priynav : MonoBehaviour
+{
+    public int index, mona0;
+    public GameObject Colli;
+    public static int YeStil1,YeStil2,YeStil3,YeStil4,YeStil5,YeStil6,YeStil7,YeStil8,YeStil9,YeStil0,YeStil10,YeStil11,YeStil12,YeStil13,YeStil14;
+    void Start()
+    {
+        // The monnis guard makes the setup run once. After it is set to 1, a later Start skips
+        // StartPossi.
+        if(monnis==0)
+        {
+            monnis = 1;
+            StartPossi();
+        }
+    }
+    public void StartPossi()
+    {
+        // GameObject.Find sees only active objects and returns null when none matches, so every
+        // object named in this method must exist and be active, or the call throws.
+        GameObject.Find("TabledTwo").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+        YeStil1 = 1;
+        // MoSt1 is cleared right after the increment, so the point is counted once until MoSt1 is
+        // set again.
+        if(MoSt1==true)
+        {
+            Vectors.MonaSt1++;
+            MoSt1 = false;
+        }
+        
+        print("lalal22222222222222222");
+        Vectors.Sega1_1 = 1;
+        Vectors.Sega1_3 = 0;
+        Vectors.Sega1_4 = 0;
+        Vectors.Sega1_5 = 0;
+        Vectors.Sega1_6 = 0;
+        Vectors.Sega1_7 = 0;
+        Vectors.Sega1_8 = 0;
+
+        Vectors.Pk1w_1 = 0;
+        Vectors.Pk1w_2 = 0;
+        Vectors.Pk1w_3 = 0;
+        Vectors.Pk1w_4 = 0;
+        Vectors.Pk1w_5 = 0;
+
+        Vectors.Sega1w_1 = 0;
+        Vectors.Sega1w_3 = 0;
+        Vectors.Sega1w_4 = 0;
+        Vectors.Sega1w_5 = 0;
+        Vectors.Sega1w_6 = 0;
+
+        // The effect animations are stopped and hidden together, so nothing plays while the sprite
+        // is off.
+        GameObject.Find("Dim1").gameObject.GetComponent<Animator>().enabled = false;
+        GameObject.Find("Dim1").gameObject.GetComponent<SpriteRenderer>().enabled = false;
+
+        GameObject.Find("Fire1").gameObject.GetComponent<Animator>().enabled = false;
+        GameObject.Find("Fire1").gameObject.GetComponent<SpriteRenderer>().enabled = false;
+
+        Vectors.Pk1_1 = 0;
+        Vectors.Pk1_2 = 0;
+        Vectors.Pk1_3 = 0;
+        Vectors.Pk1_4 = 0;
+        GameObject.Find("PachkaSega1").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+        // The order of the MonaSt1 checks matters. Each branch clears MoSeg1, so at most one of
+        // the branches that test MoSeg1 can apply. For example, with MonaSt1 = 3, MoSeg1 true and
+        // MoChi1 false, this check sets it to 2, the check below turns that into 1.5, and the
+        // remaining MoSeg1 checks are skipped.
+        if(Vectors.MonaSt1==3 &&MoSeg1==true)
+        {
+            Vectors.MonaSt1 = 2;
+            
+        }
+        if(MoChi1==true && MoSeg1==true)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoSeg1 = false;
+            MoPk1 = true;
+        }
+        if (MoPk1==false && MoSeg1==true)
+        {
+            Vectors.MonaSt1 = 1;
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoSeg1 = false;
+            MoPk1 = true;
+        }
+        if (Vectors.MonaSt1 == 2 && MoSeg1 == true)
+        {
+            Vectors.MonaSt1 =1;
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoSeg1 = false;
+            MoPk1 = true;
+        }
+        if (Vectors.MonaSt1 == 1.5f && MoSeg1 == true)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoSeg1 = false;
+            MoPk1 = true;
+        }
+        // This branch does not test MoSeg1. It adds 0.5 whenever MonaSt1 is exactly 1, even when
+        // the segment flag was never set. Exact float equality holds here only because every step
+        // is a whole or half number.
+        if(Vectors.MonaSt1==1)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoSeg1 = false;
+            MoPk1 = true;
+        }
+
+
+
+        Vectors.Monic1_1 = 1;
+        Vectors.Monic1_2 = 0;
+        Vectors.Monic1_3 = 0;
+        Vectors.Monic1_4 = 0;
+
+        Vectors.Monic1_5 = 0;
+        Vectors.Pk1_1 = 0;
+        Vectors.Pk1_2 =0;
+        Vectors.Pk1_3 =0;
+        Vectors.Pk1_4 =0;
+        Vectors.Pk1_5 =0;
+
+        GameObject.Find("PachkaMonic1").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+        // This block mirrors the segment block above but tests its conditions in a different
+        // order. The shared score can rise by 0.5 here after already rising in the segment block.
+        // For example, 1 becomes 1.5 at line 102 and then 2 at line 156 if MoMoni1 is still true.
+        if (Vectors.MonaSt1 == 3 && MoMoni1 == true)
+        {
+            Vectors.MonaSt1 = 2;
+
+        }
+        if (MoChi1==true && MoMoni1 == true)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoMoni1 = false;
+            MoPk1 = true;
+        }
+        if (MoMoni1 == true && Vectors.MonaSt1 ==2)
+        {
+            Vectors.MonaSt1 =1;
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoMoni1 = false;
+            MoPk1 = true;
+        }
+        // The check at line 102 already moved an exact 1 to 1.5, so this branch fires only when
+        // MonaSt1 reaches exactly 1 in this block.
+        if(Vectors.MonaSt1==1)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoMoni1 = false;
+            MoPk1 = true;
+        }
+        if(MoPk1==false && MoMoni1==true)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoMoni1 = false;
+            MoPk1 = true;
+        }
+        if (MoMoni1 == true && Vectors.MonaSt1 == 1.5f)
+        {
+            Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
+            MoMoni1 = false;
+            MoPk1 = true;
+        }
+
+
+
+
+        GameObject.Find("PachkaChair1").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+        // Setting MoChi1 here is read by the MoChi1 checks at lines 76 and 129 on a later call,
+        // not on this one.
+        if (MoChai1)
+        {
+            Vectors.MonaSt1++;
+            MoChai1 = false;
+            MoChi1 = true;
+        }
+    }
+    /// <summary>
+    /// The Rimmi call runs when the coroutine is first advanced. The zero-second wait only ends the
+    /// routine on a later step.
+    /// </summary>
+    IEnumerator Remon1()
+    {
+       GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi1();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon2()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi2();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon3()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi3();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon4()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi4();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon5()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi5();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon6()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi6();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon7()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi7();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon8()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi8();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon9()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi9();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon10()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi10();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon11()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi11();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon12()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi12();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon13()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi13();
+        yield return new WaitForSeconds(0);
+    }
+    IEnumerator Remon14()
+    {
+        GameObject.Find("Main Camera").gameObject.GetComponent<Vectors>().Rimmi14();
+        yield return new WaitForSeconds(0);
+    }
+
+
+
+}
