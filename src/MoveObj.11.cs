@@ -6,7 +6,6 @@ using UnityEngine.UI;
 using System;
 using UnityEngine.SceneManagement;
 using Object = System.Object;
-using Playn;
 public partial class MoveObj:MonoBehaviour
 {
     /// <summary>

@@ -10,10 +10,6 @@ public partial class MoveObj : MonoBehaviour
     private int MoveOn2 = 1;
     private int MoveOn3 = 1;
     private int MoveOn4 = 1;
-    private bool moveOns = true;
-    private bool mona = true;
-    private bool MonaAni = true;
-    private bool MonaAniVp = true;
     private bool MonaAniNa = true;
     private bool MonaAniNaS = true;
 

@@ -8,7 +8,7 @@ using Random = UnityEngine.Random;
 /// drawing seat numbers until one is claimed. Animation methods pick a trigger by nomer, so only
 /// nomer 1 to 6 change anything; other values leave the Animator as it is.
 /// </summary>
-public class MoveObj : MonoBehaviour
+public partial class MoveObj : MonoBehaviour
 {
 
     /// <summary>
@@ -46,22 +46,22 @@ public class MoveObj : MonoBehaviour
     /// </summary>
     Coroutine cos;
     
-    bool moveOns;
+    bool moveOns = true;
     /// <summary>
     /// Gate for seat search: rn only draws while true, and random clears it on a successful claim
     /// so later rolls in the same pass cannot take a second seat.
     /// </summary>
-    bool mona;
+    bool mona = true;
     
     /// <summary>
     /// One-shot latch for LF, RG, VP, NA and ST: each fires its trigger only when this is true,
     /// then clears it, so repeated calls do not retrigger until it is set again.
     /// </summary>
-    bool MonaAni;
+    bool MonaAni = true;
     /// <summary>
     /// Same one-shot latch as MonaAni, but for the V variants (LFV, RGV, VPV, STV).
     /// </summary>
-    bool MonaAniVp;
+    bool MonaAniVp = true;
 
     void Start()
     {

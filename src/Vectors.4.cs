@@ -6,7 +6,7 @@ using UnityEngine;
 /// their values across scene loads until the play session ends, so a new scene inherits whatever
 /// the last one left.
 /// </summary>
-public class Vectors : MonoBehaviour 
+public partial class Vectors : MonoBehaviour 
 {
     /// <summary>
     /// Fourteen numbered slots per group. Code that uses index n in one group usually expects the
