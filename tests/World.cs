@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Clears the world before each test: the engine's objects, PlayerPrefs and time, and the
+/// scripts' static fields back to the values they started with.</summary>
+public abstract class World
+{
+    static readonly List<(FieldInfo, object)> initial = Snapshot();
+
+    static List<(FieldInfo, object)> Snapshot()
+    {
+        var fields = new List<(FieldInfo, object)>();
+        foreach (Type type in typeof(Vectors).Assembly.GetTypes())
+            foreach (FieldInfo f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if (!f.IsLiteral && !f.IsInitOnly) fields.Add((f, f.GetValue(null)));
+        return fields;
+    }
+
+    protected World()
+    {
+        Host.Reset();
+        foreach (var (field, value) in initial) field.SetValue(null, value);
+        UnityEngine.Random.InitState(1);
+        Scenes.Register();
+    }
+
+    protected static GameObject Find(string name) { return GameObject.Find(name); }
+
+    protected static bool Shown(string name) { return Find(name).GetComponent<SpriteRenderer>().enabled; }
+
+    protected static int Money { get { return PlayerPrefs.GetInt("Money"); } }
+}
