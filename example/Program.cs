@@ -1,14 +1,20 @@
 using System;
-using Random = UnityEngine.Random;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
+using Random = UnityEngine.Random;
 
 /// <summary>Plays one session of the game on the engine stand-in and prints what happened.</summary>
 public static class Program
 {
+    static readonly HashSet<MoveObj> visitors = new HashSet<MoveObj>(), seated = new HashSet<MoveObj>();
+
     public static void Main()
     {
-        using var log = new StreamWriter(Path.Combine(Path.GetTempPath(), "computer-club-engine.log"));
+        string logPath = Path.Combine(Path.GetTempPath(), "computer-club-engine.log");
+        using var log = new StreamWriter(logPath);
         Host.Log = log;
         Random.InitState(1);
         Host.SceneLoaded += name => Console.WriteLine("Scene loaded: " + name);
@@ -20,6 +26,36 @@ public static class Program
         Console.WriteLine("Language chosen: " + (cc.mova == 1 ? "English" : "Russian"));
         Host.Click(GameObject.Find("NewGame"));
         Host.Run(9);
-        Console.WriteLine("Errors in the engine's log: " + Host.Errors.Count);
+        Host.Frame();
+        Console.WriteLine("Money at the start: " + PlayerPrefs.GetInt("Money"));
+
+        Play(180);
+        Host.PressKey("escape");
+        Host.Frame();
+        Console.WriteLine("Escape: time scale " + Time.timeScale + ", pause panel " + (GameObject.Find("pause") != null ? "shown" : "hidden"));
+        Host.Click(GameObject.Find("Continues"));
+        Console.WriteLine("Continues: time scale " + Time.timeScale + ", pause panel " + (GameObject.Find("pause") != null ? "shown" : "hidden"));
+        Play(60);
+
+        int alive = visitors.Count(v => v != null);
+        Console.WriteLine("Visitors: " + visitors.Count + " spawned, " + seated.Count + " seated, " + Vectors.Client + " served, " + (visitors.Count - alive) + " gone");
+        Console.WriteLine("Money at the end: " + PlayerPrefs.GetInt("Money"));
+        Console.WriteLine("Open slots: " + string.Join(", ", Enumerable.Range(1, 14).Where(n => (int)typeof(Vectors).GetField("PossSTi" + n).GetValue(null) == 1)));
+        Console.WriteLine("Script errors: " + Host.Errors.Count + " (the engine's log: " + logPath + ")");
+    }
+
+    /// <summary>Runs the game for a span of seconds, noting the visitors the scripts spawn and seat.</summary>
+    static void Play(double seconds)
+    {
+        FieldInfo table = typeof(MoveObj).GetField("MovePosStol", BindingFlags.Instance | BindingFlags.NonPublic);
+        for (int frame = 0; frame < seconds * 50; frame++)
+        {
+            Host.Frame();
+            foreach (MoveObj visitor in Host.All<MoveObj>())
+            {
+                visitors.Add(visitor);
+                if ((int)table.GetValue(visitor) > 20) seated.Add(visitor);
+            }
+        }
     }
 }

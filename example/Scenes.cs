@@ -1,6 +1,7 @@
 // The host's part: builds each scene's objects in code, with the scripts attached and their
 // inspector fields set, as the scene files of the game would. Sprites are blank.
 using UnityEngine;
+using UnityEngine.UI;
 
 public static class Scenes
 {
@@ -18,6 +19,45 @@ public static class Scenes
         if (parent != null) go.transform.SetParent(parent);
         go.SetActive(active);
         return go;
+    }
+
+    /// <summary>An object at a point, with nothing but its sprite.</summary>
+    public static GameObject At(string name, float x, float y, Transform parent = null)
+    {
+        GameObject go = Make(name, parent);
+        go.transform.position = new Vector3(x, y, 0);
+        return go;
+    }
+
+    /// <summary>Sets a script's inspector field by its name.</summary>
+    static T Set<T>(Component script, string field, T value)
+    {
+        script.GetType().GetField(field).SetValue(script, value);
+        return value;
+    }
+
+    static BoxCollider2D Box(GameObject go, float width, float height, bool trigger)
+    {
+        BoxCollider2D box = go.AddComponent<BoxCollider2D>();
+        box.size = new Vector2(width, height);
+        box.isTrigger = trigger;
+        return box;
+    }
+
+    /// <summary>An effect or badge: found by name, shown by its renderer (and Animator), hidden at first.</summary>
+    static GameObject Hidden(string name, bool animated = false, Transform parent = null)
+    {
+        GameObject go = Make(name, parent);
+        go.GetComponent<SpriteRenderer>().enabled = false;
+        if (animated) go.AddComponent<Animator>().enabled = false;
+        return go;
+    }
+
+    /// <summary>A row of marks, one child a table slot.</summary>
+    static void Pachka(string name)
+    {
+        GameObject row = Make(name);
+        for (int slot = 1; slot <= 14; slot++) Hidden(name + "_" + slot, false, row.transform);
     }
 
     static GameObject Sound(string name)
@@ -54,5 +94,65 @@ public static class Scenes
 
     public static void Game()
     {
+        foreach (string name in new[] { "Buton", "Coin", "NoMoney", "Book" }) Sound(name);
+
+        GameObject camera = Make("Main Camera");
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        Vectors vectors = camera.AddComponent<Vectors>();
+        // The visitors' street, the door and the club's floor.
+        float[,] street = { { 0, -3 }, { 0, -4 }, { -10, -4 }, { 10, -4.2f }, { -10, -4.4f } };
+        for (int i = 1; i <= 5; i++) Set(vectors, "Posi" + i, At("Posi" + i, street[i - 1, 0], street[i - 1, 1]));
+        Set(vectors, "Pos1", At("Pos1", 0, -1));
+        for (int i = 2; i <= 32; i++) Set(vectors, "Pos" + i, At("Pos" + i, -6 + i % 8 * 1.5f, i / 8 * 1.2f));
+        Set(vectors, "PosStand", At("PosStand", -3, -1));
+        Set(vectors, "Pos99", At("Pos99", 5, 5));
+        Set(vectors, "Pos1010", At("Pos1010", 6, 5));
+        Set(vectors, "mon", At("mon", 1, -1));
+        Box(Set(vectors, "PosiOp1", At("PosOpen1", 0, -2.2f)), 0.4f, 0.2f, true);
+        Box(Set(vectors, "PosiOp2", At("PosOpen2", 0, -2.6f)), 0.4f, 0.2f, true);
+        At("DVERI", 0, -2.4f).AddComponent<Animator>();
+
+        Set(vectors, "Money", Make("Money").AddComponent<Text>());
+        GameObject pause = Set(vectors, "pause", Make("pause", null, false));
+        foreach (string name in new[] { "Continues", "News", "Exits" }) Make(name, pause.transform).AddComponent<Button>();
+        foreach (string group in new[] { "BestClubs", "Clients", "PkGame2s", "PsGame4s", "Timekillers", "XboxGamers", "OldGamers" })
+            for (int i = 1; i <= 3; i++) Set(vectors, group + i, Make(group + i));
+        Set(vectors, "PlusMoneys1", Make("PlusMoneys1"));
+        Set(vectors, "PlusMoney2", Make("PlusMoney2"));
+        Set(vectors, "PlusMoney3", Make("PlusMoney3"));
+        foreach (string badge in new[] { "Bestclub", "FirstSteps", "GiveMoney", "OldGamer", "PkGemer", "PsGame", "XBox", "TimeKiller" })
+            for (int i = 1; i <= 3; i++) Hidden(badge + i);
+
+        // The fourteen table slots with their effects and the marks of what stands at them.
+        for (int n = 1; n <= 14; n++)
+        {
+            Hidden("Dim" + n, true);
+            Hidden("Fire" + n, true);
+            Set(vectors, "Rem" + n, Make("Rem" + n, null, false));
+            GameObject slot = At("Slot" + n, -8 + n, 6);
+            Box(slot, 0.8f, 0.8f, true);
+            slot.AddComponent<Priynav>().index = n;
+        }
+        foreach (string name in new[] { "TabledTwo", "PachkaChair1", "PachkaMonic1", "PachkaSega1" }) Pachka(name);
+        for (int pc = 1; pc <= 5; pc++)
+        {
+            Pachka("PachkaPk1" + pc);
+            foreach (string console in new[] { "1-2", "3", "4", "5", "6", "7", "8" }) Pachka("PachkaMonic" + pc + "Sega" + console);
+        }
+
+        // The spawner, its three lanes and the visitor it copies.
+        Insta spawner = At("dobavit", 0, -6).AddComponent<Insta>();
+        spawner.vv = At("vv", -12, -4).transform;
+        spawner.vv1 = At("vv1", 12, -4).transform;
+        spawner.vv2 = At("vv2", 12, -3).transform;
+        GameObject visitor = Make("_point");
+        visitor.AddComponent<MoveObj>();
+        Box(visitor, 0.2f, 0.2f, false);
+        visitor.AddComponent<Rigidbody2D>();
+        Make("Body", visitor.transform).AddComponent<Animator>();
+        Make("Shadow", visitor.transform);
+        foreach (string mood in new[] { "Happy", "Calm", "Angry" }) Hidden(mood, false, visitor.transform);
+        spawner._point = Host.MakePrefab(visitor);
     }
 }

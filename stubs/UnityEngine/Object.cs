@@ -52,7 +52,7 @@ namespace UnityEngine
 
         static GameObject CopyHierarchy(GameObject source, Transform parent, Dictionary<object, object> map)
         {
-            var copy = new GameObject(source.name);
+            var copy = new GameObject(parent == null ? source.name + "(Clone)" : source.name);
             copy.tag = source.tag;
             copy.activeSelf = source.activeSelf;
             copy.transform.localPosition = source.transform.localPosition;
