@@ -101,7 +101,7 @@ public static class Scenes
         camera.AddComponent<Camera>();
         Vectors vectors = camera.AddComponent<Vectors>();
         // The visitors' street, the door and the club's floor.
-        float[,] street = { { 0, -3 }, { 0, -4 }, { -10, -4 }, { 10, -4.2f }, { -10, -4.4f } };
+        float[,] street = { { 0, -3 }, { 0, -4 }, { -10, -4.6f }, { 10, -4.6f }, { -10, -5.2f } };
         for (int i = 1; i <= 5; i++) Set(vectors, "Posi" + i, At("Posi" + i, street[i - 1, 0], street[i - 1, 1]));
         Set(vectors, "Pos1", At("Pos1", 0, -1));
         for (int i = 2; i <= 32; i++) Set(vectors, "Pos" + i, At("Pos" + i, -6 + i % 8 * 1.5f, i / 8 * 1.2f));

@@ -29,6 +29,15 @@ public abstract class World
         Scenes.Register();
     }
 
+    /// <summary>From the menu, Continue loads the game scene; one frame starts its scripts.</summary>
+    protected static void StartGame()
+    {
+        Host.LoadFirst();
+        Host.Frame();
+        Host.Click(Find("Continue"));
+        Host.Frame();
+    }
+
     protected static GameObject Find(string name) { return GameObject.Find(name); }
 
     protected static bool Shown(string name) { return Find(name).GetComponent<SpriteRenderer>().enabled; }

@@ -21,6 +21,7 @@ namespace UnityEngine
             var copy = (Component)MemberwiseClone();
             copy.gameObject = owner;
             owner.components.Add(copy);
+            Host.changed = true;
             return copy;
         }
     }
@@ -104,6 +105,7 @@ namespace UnityEngine
             if (parentTransform != null) parentTransform.children.Remove(this);
             parentTransform = newParent;
             if (newParent != null) newParent.children.Add(this);
+            Host.changed = true;
             position = world;
         }
     }

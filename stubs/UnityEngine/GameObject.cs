@@ -43,6 +43,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             active = value;
+            Host.changed = true;
             if (!activeInHierarchy) Host.StopCoroutinesUnder(this);
         }
 
@@ -58,6 +59,7 @@ namespace UnityEngine
             var comp = (Component)Activator.CreateInstance(type);
             comp.gameObject = this;
             components.Add(comp);
+            Host.changed = true;
             return comp;
         }
 
