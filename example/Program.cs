@@ -29,6 +29,19 @@ public static class Program
         Host.Frame();
         Console.WriteLine("Money at the start: " + PlayerPrefs.GetInt("Money"));
 
+        // Buys a table, a chair, a console and a monitor and places them on slot 2.
+        Vector3 slot2 = GameObject.Find("Slot2").transform.position;
+        foreach (string item in new[] { "Table1", "Chair1", "Seg1", "Mon1" })
+        {
+            Host.Press(GameObject.Find(item));
+            Host.Frame();
+            Host.MoveMouse(Camera.main.WorldToScreenPoint(slot2));
+            Host.Frame();
+            Host.Release();
+            Play(0.1);
+        }
+        Console.WriteLine("Bought a table, a chair, a console and a monitor for slot 2: Money " + PlayerPrefs.GetInt("Money") + ", open slots: " + OpenSlots());
+
         Play(180);
         Host.PressKey("escape");
         Host.Frame();
@@ -40,8 +53,13 @@ public static class Program
         int alive = visitors.Count(v => v != null);
         Console.WriteLine("Visitors: " + visitors.Count + " spawned, " + seated.Count + " seated, " + Vectors.Client + " served, " + (visitors.Count - alive) + " gone");
         Console.WriteLine("Money at the end: " + PlayerPrefs.GetInt("Money"));
-        Console.WriteLine("Open slots: " + string.Join(", ", Enumerable.Range(1, 14).Where(n => (int)typeof(Vectors).GetField("PossSTi" + n).GetValue(null) == 1)));
+        Console.WriteLine("Open slots: " + OpenSlots());
         Console.WriteLine("Script errors: " + Host.Errors.Count + " (the engine's log: " + logPath + ")");
+    }
+
+    static string OpenSlots()
+    {
+        return string.Join(", ", Enumerable.Range(1, 14).Where(n => (int)typeof(Vectors).GetField("PossSTi" + n).GetValue(null) == 1));
     }
 
     /// <summary>Runs the game for a span of seconds, noting the visitors the scripts spawn and seat.</summary>

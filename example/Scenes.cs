@@ -141,6 +141,27 @@ public static class Scenes
             foreach (string console in new[] { "1-2", "3", "4", "5", "6", "7", "8" }) Pachka("PachkaMonic" + pc + "Sega" + console);
         }
 
+        // The shop's items: each is picked up with enough Money, dragged and dropped on a slot,
+        // and shows there through the row of its kind.
+        string[] items = { "Table1", "Tabletwoo", "TableThree", "Chair1", "Chair2", "Chair3", "Chair4", "Chair5", "Chair6",
+            "Mon1", "Mon2", "Mon3", "Mon4", "Mon5", "Pk1", "Pk2", "Pk3", "Pk4", "Pk5",
+            "Seg1", "Seg2", "Seg3", "Seg4", "Seg5", "Seg6", "Seg7", "Seg8", "Remont", "Magni1", "Magni2", "Magni3" };
+        for (int i = 0; i < items.Length; i++)
+        {
+            GameObject item = At(items[i], -15 + i, -8);
+            item.GetComponent<SpriteRenderer>().enabled = false;
+            Box(item, 0.5f, 0.5f, false);
+            item.AddComponent<StandStol>().Set = Make("Set", null, false);
+        }
+        foreach (string name in new[] { "TabledTwo2", "TabledTwo3", "PachkaSega3", "PachkaSega4", "PachkaSega5", "PachkaSega6", "PachkaSega7", "PachkaSega8" }) Pachka(name);
+        for (int k = 1; k <= 6; k++)
+        {
+            if (k > 1) Pachka("PachkaChair" + k);
+            if (k > 1 && k <= 5) Pachka("PachkaMonic" + k);
+            if (k <= 5) Pachka("PachkaPki" + k);
+            if (k <= 3) Pachka("PachkaMagnis" + k);
+        }
+
         // The spawner, its three lanes and the visitor it copies.
         Insta spawner = At("dobavit", 0, -6).AddComponent<Insta>();
         spawner.vv = At("vv", -12, -4).transform;

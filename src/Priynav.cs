@@ -188,6 +188,152 @@ public partial class Priynav : MonoBehaviour
         }
     }
     /// <summary>
+    /// An item released over this slot arrives here on the frame StandStol.YEsContact reads 1, once
+    /// for each drop: mona latches until YEsContact is back at 0.
+    /// </summary>
+    void Update()
+    {
+        if (StandStol.YEsContact == 1 && mona0 == index && mona)
+        {
+            mona = false;
+            Postavit();
+        }
+        if (StandStol.YEsContact == 0)
+        {
+            mona = true;
+        }
+    }
+
+    /// <summary>
+    /// The object whose child (index - 1) shows an item of that kind at slot index, as StartPossi
+    /// shows slot 1's table, chair, console and monitor.
+    /// </summary>
+    static readonly System.Collections.Generic.Dictionary<string, string> Pachki = new System.Collections.Generic.Dictionary<string, string>
+    {
+        { "Stol", "TabledTwo" }, { "Chairs", "PachkaChair" }, { "Segi", "PachkaSega" },
+        { "Pki", "PachkaPki" }, { "Moni", "PachkaMonic" }, { "Magnis", "PachkaMagnis" },
+    };
+
+    /// <summary>
+    /// Pays for the item and places it on this slot: "Remmi" repairs the slot, any other key gives
+    /// the slot the item on its own numbered fields, as StartPossi does for slot 1.
+    /// </summary>
+    void Postavit()
+    {
+        PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") - StandStol.Prices[Colli.name]);
+        if (Predmets == "Remmi")
+        {
+            StartCoroutine("Remon" + index);
+            return;
+        }
+        string kind = Predmets.TrimEnd('1', '2', '3', '4', '5', '6', '7', '8', '9');
+        string nomer = Predmets.Substring(kind.Length);
+        // Consoles 1 and 2 share Sega{n}_1, as the name "Sega1-2" shows.
+        if (kind == "Segi" && nomer == "2")
+        {
+            nomer = "1";
+        }
+        GameObject.Find(Pachki[kind] + nomer).transform.GetChild(index - 1).gameObject.GetComponent<SpriteRenderer>().enabled = true;
+        switch (kind)
+        {
+            case "Stol":
+                Pole(typeof(Priynav), "YeStil#", 1);
+                if ((bool)Pole(typeof(Priynav), "MoSt#"))
+                {
+                    Pole(typeof(Vectors), "MonaSt#", (float)Pole(typeof(Vectors), "MonaSt#") + 1);
+                    Pole(typeof(Priynav), "MoSt#", false);
+                }
+                break;
+            case "Chairs":
+                if ((bool)Pole(typeof(Priynav), "MoChai#"))
+                {
+                    Pole(typeof(Vectors), "MonaSt#", (float)Pole(typeof(Vectors), "MonaSt#") + 1);
+                    Pole(typeof(Priynav), "MoChai#", false);
+                    Pole(typeof(Priynav), "MoChi#", true);
+                }
+                break;
+            case "Segi":
+            case "Pki":
+                Odin("Sega#_", kind == "Segi" ? int.Parse(nomer) : 0);
+                Odin("Pk#_", kind == "Pki" ? int.Parse(nomer) : 0);
+                Odin("Pk#w_", 0);
+                Odin("Sega#w_", 0);
+                foreach (string effect in new[] { "Dim", "Fire" })
+                {
+                    GameObject.Find(effect + index).gameObject.GetComponent<Animator>().enabled = false;
+                    GameObject.Find(effect + index).gameObject.GetComponent<SpriteRenderer>().enabled = false;
+                }
+                Sila("MoSeg#");
+                break;
+            case "Moni":
+                Odin("Monic#_", int.Parse(nomer));
+                Sila("MoMoni#");
+                break;
+        }
+    }
+
+    /// <summary>Reads this slot's numbered static field, such as MonaSt# or Pk#_2 with # the index.</summary>
+    object Pole(System.Type type, string name)
+    {
+        return type.GetField(name.Replace("#", index.ToString())).GetValue(null);
+    }
+
+    void Pole(System.Type type, string name, object value)
+    {
+        type.GetField(name.Replace("#", index.ToString())).SetValue(null, value);
+    }
+
+    /// <summary>Sets the numbered Vectors fields of a group (Pk#_1 to Pk#_5, ...) to 1 for number k, 0 for the rest.</summary>
+    void Odin(string group, int k)
+    {
+        for (int i = 1; i <= 8; i++)
+        {
+            System.Reflection.FieldInfo field = typeof(Vectors).GetField(group.Replace("#", index.ToString()) + i);
+            if (field != null)
+            {
+                field.SetValue(null, i == k ? 1 : 0);
+            }
+        }
+    }
+
+    /// <summary>
+    /// StartPossi's MoSeg block (a console or a PC) or its MoMoni block (a monitor), on this slot's
+    /// MonaSt, MoChi and MoPk.
+    /// </summary>
+    void Sila(string flag)
+    {
+        float st = (float)Pole(typeof(Vectors), "MonaSt#");
+        bool mo = (bool)Pole(typeof(Priynav), flag);
+        bool chi = (bool)Pole(typeof(Priynav), "MoChi#");
+        bool pk = (bool)Pole(typeof(Priynav), "MoPk#");
+        if (st == 3 && mo)
+        {
+            st = 2;
+        }
+        if (chi && mo)
+        {
+            st = st + 0.5f; mo = false; pk = true;
+        }
+        if (flag == "MoSeg#")
+        {
+            if (!pk && mo) { st = 1.5f; mo = false; pk = true; }
+            if (st == 2 && mo) { st = 1.5f; mo = false; pk = true; }
+            if (st == 1.5f && mo) { st = st + 0.5f; mo = false; pk = true; }
+            if (st == 1) { st = st + 0.5f; mo = false; pk = true; }
+        }
+        else
+        {
+            if (mo && st == 2) { st = 1.5f; mo = false; pk = true; }
+            if (st == 1) { st = st + 0.5f; mo = false; pk = true; }
+            if (!pk && mo) { st = st + 0.5f; mo = false; pk = true; }
+            if (mo && st == 1.5f) { st = st + 0.5f; mo = false; pk = true; }
+        }
+        Pole(typeof(Vectors), "MonaSt#", st);
+        Pole(typeof(Priynav), flag, mo);
+        Pole(typeof(Priynav), "MoPk#", pk);
+    }
+
+    /// <summary>
     /// The Rimmi call runs when the coroutine is first advanced. The zero-second wait only ends the
     /// routine on a later step.
     /// </summary>

@@ -26,6 +26,21 @@ public class StandStol : MonoBehaviour
     /// </summary>
     public int babosiki;
 
+    /// <summary>
+    /// The price OnMouseDown checks for each item, by its name; Priynav takes it from "Money" when
+    /// the item is placed.
+    /// </summary>
+    public static readonly Dictionary<string, int> Prices = new Dictionary<string, int>
+    {
+        { "Table1", 50 }, { "Chair1", 10 }, { "Tabletwoo", 10 }, { "TableThree", 100 },
+        { "Chair2", 30 }, { "Chair3", 50 }, { "Chair4", 80 }, { "Chair5", 100 }, { "Chair6", 200 },
+        { "Mon1", 50 }, { "Mon2", 100 }, { "Mon3", 200 }, { "Mon4", 300 }, { "Mon5", 400 },
+        { "Pk1", 200 }, { "Pk2", 250 }, { "Pk3", 350 }, { "Pk4", 500 }, { "Pk5", 1000 },
+        { "Seg1", 30 }, { "Seg2", 50 }, { "Seg3", 100 }, { "Seg4", 150 }, { "Seg5", 200 },
+        { "Seg6", 200 }, { "Seg7", 400 }, { "Seg8", 400 }, { "Remont", 15 },
+        { "Magni1", 50 }, { "Magni2", 100 }, { "Magni3", 150 },
+    };
+
     // Use this for initialization
     void Start()
     {

@@ -6,15 +6,7 @@ public class GameTests : World
 {
     public GameTests() { StartGame(); }
 
-    static Vectors Camera { get { return Find("Main Camera").GetComponent<Vectors>(); } }
-
-    static MoveObj Visitor(Insta spawner, Transform lane, int index, int nomer)
-    {
-        MoveObj prefab = spawner._point.GetComponent<MoveObj>();
-        prefab.index = index;
-        prefab.nomer = nomer;
-        return Object.Instantiate(prefab, lane.position, lane.rotation);
-    }
+    static Vectors Club { get { return Find("Main Camera").GetComponent<Vectors>(); } }
 
     [Fact]
     public void GameStartPaysTheFirstRewardAndOpensSlotOne()
@@ -105,7 +97,7 @@ public class GameTests : World
     [Fact]
     public void AnAchievementHidesItsButtonPaysAndShowsItsBadgeForFourSeconds()
     {
-        Camera.BestCl1();
+        Club.BestCl1();
         Assert.Null(Find("BestClubs1"));
         Assert.Equal(300, Money);
         Assert.True(Shown("Bestclub1"));

@@ -40,6 +40,26 @@ public abstract class World
 
     protected static GameObject Find(string name) { return GameObject.Find(name); }
 
+    /// <summary>Presses a shop item, drags it over an object and releases it there.</summary>
+    protected static void Drop(string item, Vector3 where)
+    {
+        Host.Press(Find(item));
+        Host.Frame();
+        Host.MoveMouse(Camera.main.WorldToScreenPoint(where));
+        Host.Frame();
+        Host.Release();
+        Host.Run(0.1);
+    }
+
+    /// <summary>A visitor as the spawner makes one: the prefab given its route, copied at a lane.</summary>
+    protected static MoveObj Visitor(Insta spawner, Transform lane, int index, int nomer)
+    {
+        MoveObj prefab = spawner._point.GetComponent<MoveObj>();
+        prefab.index = index;
+        prefab.nomer = nomer;
+        return UnityEngine.Object.Instantiate(prefab, lane.position, lane.rotation);
+    }
+
     protected static bool Shown(string name) { return Find(name).GetComponent<SpriteRenderer>().enabled; }
 
     protected static int Money { get { return PlayerPrefs.GetInt("Money"); } }

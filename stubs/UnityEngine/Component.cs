@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -56,6 +57,13 @@ namespace UnityEngine
             coroutines.Add(co);
             co.Step();
             return co;
+        }
+
+        /// <summary>Starts the routine of that name on this script.</summary>
+        public Coroutine StartCoroutine(string methodName)
+        {
+            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            return StartCoroutine((IEnumerator)method.Invoke(this, null));
         }
 
         public void StopCoroutine(Coroutine routine)
