@@ -60,6 +60,30 @@ public static class Scenes
         for (int slot = 1; slot <= 14; slot++) Hidden(name + "_" + slot, false, row.transform);
     }
 
+    static GameObject Find(string name) { return GameObject.Find(name); }
+
+    /// <summary>
+    /// A shop row: item k stands at place j (1 to 3) of the window that starts at item k - j + 1,
+    /// each pair its own object, shown at window 0; the price tags, and the arrows that step it.
+    /// </summary>
+    static void Row(GameObject page, string row, string item, int count, string tag, string left, string right)
+    {
+        GameObject line = At(row, 0, -10, page.transform);
+        for (int k = 1; k <= count; k++)
+        {
+            Hidden(tag + k + "Cash", false, page.transform).GetComponent<SpriteRenderer>().enabled = k <= 3;
+            for (int j = System.Math.Max(1, k + 3 - count); j <= System.Math.Min(3, k); j++)
+            {
+                // The last place of the five-item rows carries a trailing space, as the arrows look it up.
+                string name = k == 1 ? item + 1 : item + k + "Pos" + j + (count == 5 && k == 5 ? " " : "");
+                GameObject shown = At(name, (k - 1) * 2.1f, -10, line.transform);
+                shown.GetComponent<SpriteRenderer>().enabled = k == j;
+                Box(shown, 1, 1, false).enabled = k == j;
+            }
+        }
+        foreach (string arrow in new[] { left, right }) Make(arrow, page.transform).AddComponent<Movemagaz>();
+    }
+
     static GameObject Sound(string name)
     {
         GameObject go = Make(name);
@@ -72,15 +96,20 @@ public static class Scenes
         Sound("Buton");
         GameObject st = Make("St", null, false);
         ControlStart intro = st.AddComponent<ControlStart>();
-        intro.one = Make("one", st.transform, false);
-        intro.oneeng = Make("oneeng", st.transform, false);
-        intro.two = Make("two", st.transform, false);
-        intro.Three = Make("Three", st.transform, false);
-        intro.For = Make("For", st.transform, false);
-        intro.Five = Make("Five", st.transform, false);
-        intro.Six = Make("Six", st.transform, false);
+        intro.one = Make("IntroRus", st.transform, false);
+        intro.oneeng = Make("IntroEng", st.transform, false);
+        intro.two = Make("Intro2", st.transform, false);
+        intro.Three = Make("Intro3", st.transform, false);
+        intro.For = Make("Intro4", st.transform, false);
+        intro.Five = Make("Intro5", st.transform, false);
+        intro.Six = Make("Intro6", st.transform, false);
         foreach (string name in new[] { "NewGame", "Continue", "Exit" })
             Make(name).AddComponent<Button>().St = st;
+        // Hovering a menu button leaves only its own highlight shown.
+        foreach (string name in new[] { "One", "Two", "Three" }) Make(name);
+        Find("NewGame").AddComponent<OnOver1>();
+        Find("Continue").AddComponent<OnOver>();
+        Find("Exit").AddComponent<OnOver2>();
         GameObject ros1 = Make("Ros1"), ros2 = Make("Ros2"), eng1 = Make("Eng1"), eng2 = Make("Eng2");
         foreach (string name in new[] { "ENG", "RUS" })
         {
@@ -141,27 +170,6 @@ public static class Scenes
             foreach (string console in new[] { "1-2", "3", "4", "5", "6", "7", "8" }) Pachka("PachkaMonic" + pc + "Sega" + console);
         }
 
-        // The shop's items: each is picked up with enough Money, dragged and dropped on a slot,
-        // and shows there through the row of its kind.
-        string[] items = { "Table1", "Tabletwoo", "TableThree", "Chair1", "Chair2", "Chair3", "Chair4", "Chair5", "Chair6",
-            "Mon1", "Mon2", "Mon3", "Mon4", "Mon5", "Pk1", "Pk2", "Pk3", "Pk4", "Pk5",
-            "Seg1", "Seg2", "Seg3", "Seg4", "Seg5", "Seg6", "Seg7", "Seg8", "Remont", "Magni1", "Magni2", "Magni3" };
-        for (int i = 0; i < items.Length; i++)
-        {
-            GameObject item = At(items[i], -15 + i, -8);
-            item.GetComponent<SpriteRenderer>().enabled = false;
-            Box(item, 0.5f, 0.5f, false);
-            item.AddComponent<StandStol>().Set = Make("Set", null, false);
-        }
-        foreach (string name in new[] { "TabledTwo2", "TabledTwo3", "PachkaSega3", "PachkaSega4", "PachkaSega5", "PachkaSega6", "PachkaSega7", "PachkaSega8" }) Pachka(name);
-        for (int k = 1; k <= 6; k++)
-        {
-            if (k > 1) Pachka("PachkaChair" + k);
-            if (k > 1 && k <= 5) Pachka("PachkaMonic" + k);
-            if (k <= 5) Pachka("PachkaPki" + k);
-            if (k <= 3) Pachka("PachkaMagnis" + k);
-        }
-
         // The spawner, its three lanes and the visitor it copies.
         Insta spawner = At("dobavit", 0, -6).AddComponent<Insta>();
         spawner.vv = At("vv", -12, -4).transform;
@@ -175,5 +183,69 @@ public static class Scenes
         Make("Shadow", visitor.transform);
         foreach (string mood in new[] { "Happy", "Calm", "Angry" }) Hidden(mood, false, visitor.transform);
         spawner._point = Host.MakePrefab(visitor);
+
+        // The shop: its button and frame, the tabs with their two pages each, the rows on their pages.
+        Make("Shop").AddComponent<OpenMagaz>();
+        Hidden("magazine");
+        spawner.All = Make("All", null, false);
+        string[] tabs = { "Magni", "Pekka", "TV", "SeGI", "Styl" }, tabFields = { "Magnit1", "peka1", "Tele1", "Segi1", "Stly1" };
+        string[,] pages = { { "Magnit", "magni" }, { "peka", "Pk" }, { "Tele", "Moni" }, { "Segi", "Segas" }, { "Stly", "Mebl" } };
+        for (int i = 0; i < tabs.Length; i++)
+        {
+            Set(spawner, tabFields[i], Make(tabs[i], null, false)).AddComponent<OpenMagaz>();
+            for (int j = 0; j < 2; j++) Set(spawner, pages[i, j], Make(pages[i, j], null, false));
+        }
+        Row(spawner.Pk, "MovePk", "Magni", 5, "Pk", "LivoPks", "PravoPk");
+        Row(spawner.Moni, "MoveMonic", "Monic", 5, "Monic", "LivoMonic", "PravoMonic");
+        Row(spawner.Segas, "MoveSegas", "Sega", 8, "Sega", "LivoSega", "PravoSega");
+        Row(spawner.Mebl, "MoveSlot", "Stol", 9, "Styl", "LivoStol", "PravoStol");
+
+        // The shop's items: each is picked up with enough Money, dragged and dropped on a slot,
+        // and shows there through the row of its kind.
+        string[] items = { "Table1", "Tabletwoo", "TableThree", "Chair1", "Chair2", "Chair3", "Chair4", "Chair5", "Chair6",
+            "Mon1", "Mon2", "Mon3", "Mon4", "Mon5", "Pk1", "Pk2", "Pk3", "Pk4", "Pk5",
+            "Seg1", "Seg2", "Seg3", "Seg4", "Seg5", "Seg6", "Seg7", "Seg8", "Remont", "Magni1", "Magni2", "Magni3" };
+        for (int i = 0; i < items.Length; i++)
+        {
+            // The tape recorders share their names with the PC row and stand on their own page.
+            GameObject item = At(items[i], -15 + i, -8, items[i].StartsWith("Magni") ? spawner.magni.transform : null);
+            item.GetComponent<SpriteRenderer>().enabled = false;
+            Box(item, 0.5f, 0.5f, false);
+            item.AddComponent<StandStol>().Set = Make("Set", null, false);
+        }
+        foreach (string name in new[] { "TabledTwo2", "TabledTwo3", "PachkaSega3", "PachkaSega4", "PachkaSega5", "PachkaSega6", "PachkaSega7", "PachkaSega8" }) Pachka(name);
+        for (int k = 1; k <= 6; k++)
+        {
+            if (k > 1) Pachka("PachkaChair" + k);
+            if (k > 1 && k <= 5) Pachka("PachkaMonic" + k);
+            if (k <= 5) Pachka("PachkaPki" + k);
+            if (k <= 3) Pachka("PachkaMagnis" + k);
+        }
+
+        // The club's small scripts: money bonus, panels and speed, music, pop-ups, flashes, the
+        // receptionist and the cursor.
+        Make("Plusmoni").AddComponent<PlusMoney>();
+        GameObject dosst = Make("Dosst", null, false), vip = Make("vip", null, false);
+        foreach (string name in new[] { "Dost", "Vopros", "Dostiis", "Dostiiss" })
+        {
+            LAll panel = Make(name).AddComponent<LAll>();
+            panel.Dosst = dosst;
+            panel.vip = vip;
+        }
+        ControlMusic music = Make("Music").AddComponent<ControlMusic>();
+        music.StartClip = new AudioClip("StartClip", 100);
+        music.LoopClip = new AudioClip("LoopClip", 110);
+        for (int i = 1; i <= 23; i++) Set(music, "LoopClip" + i, new AudioClip("LoopClip" + i, 110 + i * 10));
+        Bibika popups = Make("Bibika").AddComponent<Bibika>();
+        for (int i = 1; i <= 10; i++) Set(popups, "bib" + i, Make("bib" + i, null, false));
+        ControlPar flashes = Make("Par").AddComponent<ControlPar>();
+        flashes.par1 = Make("par1", null, false);
+        flashes.par2 = Make("par2", null, false);
+        flashes.oo = Make("oo", null, false);
+        GameObject madama = Make("Madama");
+        madama.AddComponent<Animator>();
+        madama.AddComponent<ControlMadama>();
+        Make("Pointer").AddComponent<mousePointer>().cursorImage = new Texture2D(32, 32);
+
     }
 }

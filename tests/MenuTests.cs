@@ -8,8 +8,8 @@ public class MenuTests : World
     static int Clicks { get { return Find("Buton").GetComponent<AudioSource>().played.Count; } }
 
     [Theory]
-    [InlineData("RUS", 2, "one", "oneeng")]
-    [InlineData("ENG", 1, "oneeng", "one")]
+    [InlineData("RUS", 2, "IntroRus", "IntroEng")]
+    [InlineData("ENG", 1, "IntroEng", "IntroRus")]
     public void NewGameShowsTheIntroInTheChosenLanguageThenLoadsTheGame(string language, int mova, string text, string other)
     {
         Host.Click(Find(language));
@@ -23,12 +23,12 @@ public class MenuTests : World
         Assert.NotNull(Find(text));
         Assert.Null(Find(other));
         Host.Run(4);
-        Assert.NotNull(Find("two"));
-        Assert.Null(Find("Three"));
+        Assert.NotNull(Find("Intro2"));
+        Assert.Null(Find("Intro3"));
         Host.Run(0.7);
-        Assert.NotNull(Find("Three"));
+        Assert.NotNull(Find("Intro3"));
         Host.Run(1.4);
-        Assert.NotNull(Find("Five"));
+        Assert.NotNull(Find("Intro5"));
         Assert.Equal("Menu", Host.SceneName);
         Host.Run(1.2);
         Assert.Equal("SampleScene", Host.SceneName);
