@@ -208,7 +208,7 @@ public partial class Priynav : MonoBehaviour
     /// The object whose child (index - 1) shows an item of that kind at slot index, as StartPossi
     /// shows slot 1's table, chair, console and monitor.
     /// </summary>
-    static readonly System.Collections.Generic.Dictionary<string, string> Pachki = new System.Collections.Generic.Dictionary<string, string>
+    static readonly Dictionary<string, string> Pachki = new Dictionary<string, string>
     {
         { "Stol", "TabledTwo" }, { "Chairs", "PachkaChair" }, { "Segi", "PachkaSega" },
         { "Pki", "PachkaPki" }, { "Moni", "PachkaMonic" }, { "Magnis", "PachkaMagnis" },

@@ -72,6 +72,7 @@ public class GameTests : World
         Assert.Equal(1, Vectors.Sega1w_1);
         Assert.Equal(0, Vectors.PossST1);
         Assert.Equal(1, Vectors.Client);
+        Assert.True(guest.transform.GetChild(2).GetComponent<SpriteRenderer>().enabled);
         Assert.Single(Find("Coin").GetComponent<AudioSource>().played);
         Host.Run(12);
         Assert.Equal(new[] { "Open", "Open", "Closic", "Closic" }, door.triggers);

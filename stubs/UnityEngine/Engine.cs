@@ -10,7 +10,6 @@ namespace UnityEngine
         /// <summary>The frame's seconds times timeScale.</summary>
         public static float deltaTime { get; internal set; }
         public static float timeScale = 1f;
-        public static float time { get { return (float)scaledTime; } }
     }
 
     public static class Random
