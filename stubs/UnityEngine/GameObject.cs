@@ -26,7 +26,7 @@ namespace UnityEngine
         public override string name
         {
             get { return base.name; }
-            set { Host.Rename(this, base.name, value); base.name = value; }
+            set { string old = base.name; base.name = value; Host.Rename(this, old); }
         }
 
         public bool activeSelf
