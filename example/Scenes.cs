@@ -163,7 +163,15 @@ public static class Scenes
             Box(slot, 0.8f, 0.8f, true);
             slot.AddComponent<Priynav>().index = n;
         }
-        foreach (string name in new[] { "TabledTwo", "PachkaChair1", "PachkaMonic1", "PachkaSega1" }) Pachka(name);
+        // What stands at a slot shows in the row of its kind; what plays there, in the busy rows.
+        foreach (string name in new[] { "TabledTwo", "TabledTwo2", "TabledTwo3", "PachkaSega1", "PachkaSega3", "PachkaSega4", "PachkaSega5", "PachkaSega6", "PachkaSega7", "PachkaSega8" }) Pachka(name);
+        for (int k = 1; k <= 6; k++)
+        {
+            Pachka("PachkaChair" + k);
+            if (k <= 5) Pachka("PachkaMonic" + k);
+            if (k <= 5) Pachka("PachkaPki" + k);
+            if (k <= 3) Pachka("PachkaMagnis" + k);
+        }
         for (int pc = 1; pc <= 5; pc++)
         {
             Pachka("PachkaPk1" + pc);
@@ -200,8 +208,7 @@ public static class Scenes
         Row(spawner.Segas, "MoveSegas", "Sega", 8, "Sega", "LivoSega", "PravoSega");
         Row(spawner.Mebl, "MoveSlot", "Stol", 9, "Styl", "LivoStol", "PravoStol");
 
-        // The shop's items: each is picked up with enough Money, dragged and dropped on a slot,
-        // and shows there through the row of its kind.
+        // The shop's items: each is picked up with enough Money, dragged and dropped on a slot.
         string[] items = { "Table1", "Tabletwoo", "TableThree", "Chair1", "Chair2", "Chair3", "Chair4", "Chair5", "Chair6",
             "Mon1", "Mon2", "Mon3", "Mon4", "Mon5", "Pk1", "Pk2", "Pk3", "Pk4", "Pk5",
             "Seg1", "Seg2", "Seg3", "Seg4", "Seg5", "Seg6", "Seg7", "Seg8", "Remont", "Magni1", "Magni2", "Magni3" };
@@ -212,14 +219,6 @@ public static class Scenes
             item.GetComponent<SpriteRenderer>().enabled = false;
             Box(item, 0.5f, 0.5f, false);
             item.AddComponent<StandStol>().Set = Make("Set", null, false);
-        }
-        foreach (string name in new[] { "TabledTwo2", "TabledTwo3", "PachkaSega3", "PachkaSega4", "PachkaSega5", "PachkaSega6", "PachkaSega7", "PachkaSega8" }) Pachka(name);
-        for (int k = 1; k <= 6; k++)
-        {
-            if (k > 1) Pachka("PachkaChair" + k);
-            if (k > 1 && k <= 5) Pachka("PachkaMonic" + k);
-            if (k <= 5) Pachka("PachkaPki" + k);
-            if (k <= 3) Pachka("PachkaMagnis" + k);
         }
 
         // The club's small scripts: money bonus, panels and speed, music, pop-ups, flashes, the

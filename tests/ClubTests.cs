@@ -6,8 +6,6 @@ public class ClubTests : World
 {
     public ClubTests() { StartGame(); }
 
-    static Insta Spawner { get { return Find("dobavit").GetComponent<Insta>(); } }
-
     [Fact]
     public void ShopOpensAndClosesWithItsTabsAndEachTabShowsItsPages()
     {
