@@ -263,7 +263,22 @@ public partial class Priynav : MonoBehaviour
                     GameObject.Find(effect + index).gameObject.GetComponent<Animator>().enabled = false;
                     GameObject.Find(effect + index).gameObject.GetComponent<SpriteRenderer>().enabled = false;
                 }
-                Sila("MoSeg#");
+                if (kind == "Segi")
+                {
+                    Sila("MoSeg#");
+                }
+                else if ((bool)Pole(typeof(Priynav), "MoPk#"))
+                {
+                    // A PC is worth the whole step and takes the place of the console and monitor.
+                    float st = (float)Pole(typeof(Vectors), "MonaSt#") + 1;
+                    foreach (string flag in new[] { "MoSeg#", "MoMoni#" })
+                    {
+                        st = (bool)Pole(typeof(Priynav), flag) ? st : st - 0.5f;
+                        Pole(typeof(Priynav), flag, true);
+                    }
+                    Pole(typeof(Vectors), "MonaSt#", st);
+                    Pole(typeof(Priynav), "MoPk#", false);
+                }
                 break;
             case "Moni":
                 Odin("Monic#_", int.Parse(nomer));
@@ -297,7 +312,7 @@ public partial class Priynav : MonoBehaviour
     }
 
     /// <summary>
-    /// StartPossi's MoSeg block (a console or a PC) or its MoMoni block (a monitor), on this slot's
+    /// StartPossi's MoSeg block (a console) or its MoMoni block (a monitor), on this slot's
     /// MonaSt, MoChi and MoPk.
     /// </summary>
     void Sila(string flag)

@@ -38,7 +38,7 @@ public class ShopTests : World
     }
 
     [Fact]
-    public void APcReplacesTheConsoleAndClearsTheWear()
+    public void APcReplacesTheConsoleAndClearsTheWearAndANewPcReopensASlotWhosePcBurned()
     {
         Vectors.Sega1w_1 = 35;
         Host.Frame();
@@ -49,21 +49,30 @@ public class ShopTests : World
         Assert.False(Shown("Dim1"));
         Assert.True(ShownAt("PachkaPki2", 1));
         Assert.Equal(1, Vectors.PossSTi1);
+
+        Vectors.Pk1w_2 = 100;
+        Host.Frame();
+        Assert.True(Shown("Fire1"));
+        Assert.Equal(0, Vectors.PossSTi1);
+        Drop("Pk3", Slot(1));
+        Assert.Equal(400, Money);
+        Assert.Equal((1, 0), (Vectors.Pk1_3, Vectors.Pk1w_2));
+        Assert.False(Shown("Fire1"));
+        Assert.Equal(1, Vectors.PossSTi1);
     }
 
     [Fact]
-    public void RepairPutsOutTheFireOfTheSlotItIsDroppedOn()
+    public void RepairPutsOutTheSmokeOfTheSlotItIsDroppedOn()
     {
-        Vectors.Sega1w_1 = 55;
+        Vectors.Sega1w_1 = 35;
         Host.Frame();
-        Vectors.Sega1w_1 = 56;
-        Assert.True(Shown("Fire1"));
+        Vectors.Sega1w_1 = 36;
+        Assert.True(Shown("Dim1"));
         Drop("Remont", Slot(1));
         Assert.Equal(235, Money);
         Assert.NotNull(Find("Rem1"));
         Host.Run(3.1);
         Assert.Null(Find("Rem1"));
-        Assert.False(Shown("Fire1"));
         Assert.False(Shown("Dim1"));
     }
 
