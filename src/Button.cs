@@ -29,6 +29,7 @@ public class Button : MonoBehaviour
                 // Expects an object named "Buton" with an AudioSource in the scene; if it is
                 // absent, Find returns null and the click throws.
                 GameObject.Find("Buton").GetComponent<AudioSource>().Play(); 
+                PlayerPrefs.SetInt("Money", 0);
                 St.SetActive(true); 
                 break;
         case "Continue":

@@ -99,7 +99,7 @@ public partial class Vectors : MonoBehaviour
 
     void Start()
     {
-        PlayerPrefs.SetInt("Money", 0);
+        // A new game clears the saved balance (Button, "NewGame"); Continue keeps it.
         if (PlayerPrefs.GetInt("Money") == 0)
         {
             PlayerPrefs.SetInt("Money", 200);

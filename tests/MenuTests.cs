@@ -12,6 +12,7 @@ public class MenuTests : World
     [InlineData("ENG", 1, "IntroEng", "IntroRus")]
     public void NewGameShowsTheIntroInTheChosenLanguageThenLoadsTheGame(string language, int mova, string text, string other)
     {
+        PlayerPrefs.SetInt("Money", 500);
         Host.Click(Find(language));
         Assert.Equal(mova, cc.mova);
         Host.Click(Find("NewGame"));
@@ -32,13 +33,17 @@ public class MenuTests : World
         Assert.Equal("Menu", Host.SceneName);
         Host.Run(1.2);
         Assert.Equal("SampleScene", Host.SceneName);
+        Assert.Equal(200 + 50, PlayerPrefs.GetInt("Money"));
     }
 
     [Fact]
-    public void ContinueLoadsTheGame()
+    public void ContinueLoadsTheGameWithTheSavedMoney()
     {
+        PlayerPrefs.SetInt("Money", 500);
         Host.Click(Find("Continue"));
         Assert.Equal("SampleScene", Host.SceneName);
+        Host.Frame();
+        Assert.Equal(500 + 50, PlayerPrefs.GetInt("Money"));
         Assert.False(Host.QuitRequested);
     }
 
