@@ -25,14 +25,21 @@ public class Movemagaz : MonoBehaviour
     public static int Se=0;
     /// <summary>
     /// Index of the first visible table, from 0 to 6: nine items, three visible, so 9 - 3 = 6
-    /// steps. Like the others, it is a static field that lasts for the whole run and is not reset
-    /// when a scene loads, while the code treats 0 as the layout with items 1 to 3 showing.
+    /// steps. Like the others, it is a static field that lasts for the whole run; the row's arrows
+    /// set it back to 0, the layout with items 1 to 3 showing, when they start in a loaded scene.
     /// </summary>
     public static int Sto=0;
     // Start is called before the first frame update
     void Start()
     {
-        
+        // A loaded scene shows each row at its first window, so the row's index starts there too.
+        switch (gameObject.name)
+        {
+            case "LivoPks": case "PravoPk": pk = 0; break;
+            case "LivoMonic": case "PravoMonic": Mo = 0; break;
+            case "LivoSega": case "PravoSega": Se = 0; break;
+            case "LivoStol": case "PravoStol": Sto = 0; break;
+        }
     }
 
     // Update is called once per frame

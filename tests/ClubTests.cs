@@ -57,6 +57,19 @@ public class ClubTests : World
         Host.Click(Find("LivoPks"));
         Assert.Equal(start.x, Find("MovePk").transform.position.x, 4);
 
+        Host.Click(Find("PravoPk"));
+        Host.PressKey("escape");
+        Host.Frame();
+        Host.Click(Find("News"));
+        Host.Frame();
+        Host.Click(Find("Continue"));
+        Host.Frame();
+        Host.Click(Find("Shop"));
+        Host.Click(Find("Pekka"));
+        Host.Click(Find("PravoPk"));
+        Assert.True(Item("Magni2Pos1") && Item("Magni3Pos2") && Item("Magni4Pos3"));
+        Assert.Equal(start.x - 2.1f, Find("MovePk").transform.position.x, 4);
+
         Host.Click(Find("Styl"));
         for (int i = 0; i < 7; i++) Host.Click(Find("PravoStol"));
         Assert.Equal(-2.1f * 6, Find("MoveSlot").transform.position.x, 4);
