@@ -68,7 +68,7 @@ public partial class Vectors : MonoBehaviour
 			Priynav.MoChi1 = true;
 			Priynav.MoPk1 = true;
 		}
-		if (Pk1w_3 == 100){
+		if (Pk1w_3 == 150){
 			GameObject.Find("Dim1").gameObject.GetComponent<Animator>().enabled = true;
 			GameObject.Find ("Dim1").gameObject.GetComponent<SpriteRenderer> ().enabled = true;
 		}
