@@ -389,12 +389,14 @@ public partial class MoveObj : MonoBehaviour
         if (Vectors.Sega14_5 == 1 && Vectors.Monic14_1 == 1)
         {
             PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") + 4);
+            Vectors.PlusMoney += 4;
             GameObject.Find("PachkaMonic1Sega5").gameObject.transform.GetChild(13).gameObject.GetComponent<SpriteRenderer>().enabled = false;
         }
 
         if (Vectors.Sega14_6 == 1 && Vectors.Monic14_1 == 1)
         {
             PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") + 4);
+            Vectors.PlusMoney += 4;
             GameObject.Find("PachkaMonic1Sega6").gameObject.transform.GetChild(13).gameObject.GetComponent<SpriteRenderer>().enabled = false;
         }
 

@@ -42,7 +42,7 @@ public partial class MoveObj : MonoBehaviour
       {
           GameObject.Find("Main Camera").GetComponent<Vectors>().Clie1();
       }
-      if (Vectors.Client == 10)
+      if (Vectors.Client == 50)
       {
           GameObject.Find("Main Camera").GetComponent<Vectors>().Clie2();
       }

@@ -303,7 +303,7 @@ public partial class MoveObj : MonoBehaviour {
         {
             GameObject.Find("PachkaPk15").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = false;
             PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") + 10);
-            Vectors.PlusMoney += 7;
+            Vectors.PlusMoney += 10;
         }
 
         //Монитики1
@@ -354,7 +354,7 @@ public partial class MoveObj : MonoBehaviour {
 
         if (Vectors.Sega1_8 == 1 && Vectors.Monic1_1 == 1) {
             PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") + 5);
-			Vectors.PlusMoney += 6;
+			Vectors.PlusMoney += 5;
 			GameObject.Find("PachkaMonic1Sega8").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = false;
 		}
 

@@ -50,6 +50,7 @@ public class GameTests : World
     {
         Insta spawner = Find("dobavit").GetComponent<Insta>();
         Find("dobavit").SetActive(false);
+        Vectors.Client = 9;
         Animator door = Find("DVERI").GetComponent<Animator>();
         MoveObj guest = Visitor(spawner, spawner.vv, 3, 1);
         Host.Run(2);
@@ -68,10 +69,12 @@ public class GameTests : World
         Assert.Equal(new[] { "Open", "Open", "Closic" }, door.triggers);
         Host.Run(6.5);
         Assert.True(late == null);
-        Assert.Equal(before + 1, Money);
+        Assert.Equal(before + 1 + 50, Money);
         Assert.Equal(1, Vectors.Sega1w_1);
         Assert.Equal(0, Vectors.PossST1);
-        Assert.Equal(1, Vectors.Client);
+        Assert.Equal(10, Vectors.Client);
+        Assert.Null(Find("Clients1"));
+        Assert.NotNull(Find("Clients2"));
         Assert.True(guest.transform.GetChild(2).GetComponent<SpriteRenderer>().enabled);
         Assert.Single(Find("Coin").GetComponent<AudioSource>().played);
         Host.Run(12);
@@ -81,8 +84,28 @@ public class GameTests : World
     }
 
     [Fact]
+    public void AVisitAtSlotFourteenPaysItsConsolesOnMonitorOneIntoTheSessionTallyToo()
+    {
+        Insta spawner = Find("dobavit").GetComponent<Insta>();
+        Find("dobavit").SetActive(false);
+        (Vectors.MonaSt1, Vectors.MonaSt14) = (2, 3);
+        (Vectors.Sega14_5, Vectors.Sega14_6, Vectors.Monic14_1) = (1, 1, 1);
+        Visitor(spawner, spawner.vv, 3, 1);
+        Host.Run(33);
+        Assert.Equal(250 + 4 + 4, Money);
+        Assert.Equal(8, Vectors.PlusMoney);
+    }
+
+    [Fact]
     public void WearShowsSmokeThenFireClosesTheSlot()
     {
+        Vectors.Pk1w_3 = 100;
+        Host.Frame();
+        Assert.False(Shown("Dim1"));
+        Vectors.Pk1w_3 = 150;
+        Host.Frame();
+        Assert.True(Shown("Dim1"));
+        Vectors.Pk1w_3 = 151;
         Vectors.Sega1w_1 = 35;
         Host.Frame();
         Assert.True(Shown("Dim1"));
