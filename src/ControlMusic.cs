@@ -44,9 +44,9 @@ public class ControlMusic : MonoBehaviour
     IEnumerator playEngineSound()
 	{
 	 
-	 // The int overload of Random.Range excludes its upper bound, so randis falls in 1 to 24.
-	 // Adding a clip means raising 25 along with adding a new branch.
-	 randis = UnityEngine.Random.Range(1,25);
+	 // The int overload of Random.Range excludes its upper bound, so randis falls in 1 to 25.
+	 // Adding a clip means raising 26 along with adding a new branch.
+	 randis = UnityEngine.Random.Range(1,26);
 	
 	
 	     if(randis == 1)
@@ -85,7 +85,7 @@ public class ControlMusic : MonoBehaviour
 	         AllClip = GetComponent<AudioSource>().clip = LoopClip5;
 		    
 		    }
-		    if(randis == 7)
+		    if(randis == 25)
 		    {
 	         AllClip = GetComponent<AudioSource>().clip = LoopClip6;
 		    
