@@ -16,7 +16,7 @@ public partial class MoveObj : MonoBehaviour
     IEnumerator Emo()
     {
         // Every guest who finishes counts once here, before any threshold check, so the Client ==
-        // 10 and == 100 tests fire on the exact visit that reaches them.
+        // 10, == 50 and == 100 tests fire on the exact visit that reaches them.
         Vectors.Client++;
       // Each money reward fires only once: its mon flag is set to 1 straight after, so later
       // passes skip it even while PlusMoney stays above the threshold.
