@@ -58,12 +58,7 @@ public class ClubTests : World
         Assert.Equal(start.x, Find("MovePk").transform.position.x, 4);
 
         Host.Click(Find("PravoPk"));
-        Host.PressKey("escape");
-        Host.Frame();
-        Host.Click(Find("News"));
-        Host.Frame();
-        Host.Click(Find("Continue"));
-        Host.Frame();
+        StartGame();
         Host.Click(Find("Shop"));
         Host.Click(Find("Pekka"));
         Host.Click(Find("PravoPk"));
