@@ -22,9 +22,7 @@ public class Button : MonoBehaviour
     }
     void OnMouseDown()
     {
-        string a = gameObject.name;
-       
-        switch (a) {
+        switch (gameObject.name) {
         case "NewGame":
                 // Expects an object named "Buton" with an AudioSource in the scene; if it is
                 // absent, Find returns null and the click throws.

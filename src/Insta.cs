@@ -116,8 +116,7 @@ public class Insta : MonoBehaviour
     }
     void OnMouseDown()
 {
-        string a = gameObject.name;
-       switch (a) {
+       switch (gameObject.name) {
         case "dobavit":
     // mmi is shared with Generateis but wraps at 4 here and at 6 there, and the 1/2 mapping to
     // nomer is swapped.

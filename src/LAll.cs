@@ -21,9 +21,7 @@ public class LAll : MonoBehaviour
     }
     void OnMouseDown()
     {
-        string a = gameObject.name;
-       
-        switch (a) {
+        switch (gameObject.name) {
         case "Dost":
                 if(la == 0){
                     Dosst.SetActive(true);

@@ -13,7 +13,7 @@ public partial class MoveObj : MonoBehaviour
 	/// Both phases read the Vectors flags separately, so a flag that changes during the wait
 	/// changes the payout and switch-off independently of what was lit.
 	/// </summary>
-	private System.Collections.IEnumerator Zastavki3()
+	private IEnumerator Zastavki3()
 	{
 		if (Vectors.Pk3_1 == 1)
 		{

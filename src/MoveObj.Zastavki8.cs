@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 using System;
 using UnityEngine.SceneManagement;
-using Object = System.Object;
 public partial class MoveObj:MonoBehaviour
 {
     /// <summary>

@@ -4,10 +4,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Slider = UnityEngine.UI.Slider;
-using Button = UnityEngine.UI.Button;
-using Transform = UnityEngine.Transform;
-using Vector3 = UnityEngine.Vector3;
 
 public partial class Priynav : MonoBehaviour
 {

@@ -38,8 +38,7 @@ public class cc : MonoBehaviour
     }
     void OnMouseDown()
     {
-        string a = gameObject.name;
-        switch (a) {
+        switch (gameObject.name) {
         case "ENG":
                 GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                 // mova is set before the objects change here but after them for RUS; the order has

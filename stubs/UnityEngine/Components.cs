@@ -127,10 +127,6 @@ namespace UnityEngine.UI
     {
         public string text;
     }
-
-    public class Slider : Behaviour { }
-
-    public class Button : Behaviour { }
 }
 
 namespace UnityEngine.EventSystems
