@@ -402,9 +402,9 @@ public partial class Priynav : MonoBehaviour
     public static bool MoSt13 = true;
     public static bool MoSt14 = true;
     /// <summary>
-    /// This group, like the table, computer, segment and monitor groups, has 14 slots that all
+    /// This group, like the table, computer, console and monitor groups, has 14 slots that all
     /// start true. The enter checks above know only six chairs, five computers, five monitors and
-    /// eight segments, so the flag counts do not follow the number of matched names.
+    /// eight consoles, so the flag counts do not follow the number of matched names.
     /// </summary>
     public static bool MoChai1 = true;
     public static bool MoChai2 = true;

@@ -104,7 +104,7 @@ public partial class Priynav : MonoBehaviour
             MoPk1 = true;
         }
         // This branch does not test MoSeg1. It adds 0.5 whenever MonaSt1 is exactly 1, even when
-        // the segment flag was never set. Exact float equality holds here only because every step
+        // the console flag was never set. Exact float equality holds here only because every step
         // is a whole or half number.
         if(Vectors.MonaSt1==1)
         {
@@ -128,9 +128,10 @@ public partial class Priynav : MonoBehaviour
         Vectors.Pk1_5 =0;
 
         GameObject.Find("PachkaMonic1").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
-        // This block mirrors the segment block above but tests its conditions in a different
-        // order. The shared score can rise by 0.5 here after already rising in the segment block.
-        // For example, 1 becomes 1.5 at line 102 and then 2 at line 156 if MoMoni1 is still true.
+        // This block mirrors the console block above but tests its conditions in a different
+        // order. The shared score can rise by 0.5 here after already rising in the console block.
+        // For example, 1 becomes 1.5 in the console block's exact-1 check and then 2 at the 1.5
+        // check below if MoMoni1 is still true.
         if (Vectors.MonaSt1 == 3 && MoMoni1 == true)
         {
             Vectors.MonaSt1 = 2;
@@ -149,8 +150,8 @@ public partial class Priynav : MonoBehaviour
             MoMoni1 = false;
             MoPk1 = true;
         }
-        // The check at line 102 already moved an exact 1 to 1.5, so this branch fires only when
-        // MonaSt1 reaches exactly 1 in this block.
+        // The console block's exact-1 check already moved an exact 1 to 1.5, so this branch fires
+        // only when MonaSt1 reaches exactly 1 in this block.
         if(Vectors.MonaSt1==1)
         {
             Vectors.MonaSt1 = Vectors.MonaSt1 + 0.5f;
@@ -174,8 +175,8 @@ public partial class Priynav : MonoBehaviour
 
 
         GameObject.Find("PachkaChair1").gameObject.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().enabled = true;
-        // Setting MoChi1 here is read by the MoChi1 checks at lines 76 and 129 on a later call,
-        // not on this one.
+        // Setting MoChi1 here is read by the MoChi1 checks of the console and monitor blocks on a
+        // later call, not on this one.
         if (MoChai1)
         {
             Vectors.MonaSt1++;
