@@ -58,8 +58,7 @@ public class StandStol : MonoBehaviour
     /// </summary>
     void OnMouseDrag()
     {
-        int mode = babosiki;
-        switch (mode)
+        switch (babosiki)
         {
             case 1:
                 Vector3 mousePos1;
@@ -97,7 +96,7 @@ public class StandStol : MonoBehaviour
                 // The branches differ only in the price. In each one, the sound, the flag changes,
                 // the saved position, Set and the sprite must stay in step with OnMouseUp and
                 // no().
-                if (PlayerPrefs.GetInt("Money") >= 50)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Table1"])
                 {
                     // GameObject.Find returns null for a missing or inactive object, so "Buton"
                     // must exist and be active in the scene. Otherwise this line throws before the
@@ -124,7 +123,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair1":
-                if (PlayerPrefs.GetInt("Money") >= 10)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair1"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -140,7 +139,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Tabletwoo":
-                if (PlayerPrefs.GetInt("Money") >= 10)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Tabletwoo"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     Pos = transform.position;
@@ -156,7 +155,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "TableThree":
-                if (PlayerPrefs.GetInt("Money") >= 100)
+                if (PlayerPrefs.GetInt("Money") >= Prices["TableThree"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -172,7 +171,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair2":
-                if (PlayerPrefs.GetInt("Money") >= 30)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair2"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -188,7 +187,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair3":
-                if (PlayerPrefs.GetInt("Money") >= 50)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair3"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -204,7 +203,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair4":
-                if (PlayerPrefs.GetInt("Money") >= 80)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair4"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -220,7 +219,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair5":
-                if (PlayerPrefs.GetInt("Money") >= 100)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair5"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -236,7 +235,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Chair6":
-                if (PlayerPrefs.GetInt("Money") >= 200)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Chair6"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -252,7 +251,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Mon1":
-                if (PlayerPrefs.GetInt("Money") >= 50)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Mon1"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -268,7 +267,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Mon2":
-                if (PlayerPrefs.GetInt("Money") >= 100)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Mon2"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -284,7 +283,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Mon3":
-                if (PlayerPrefs.GetInt("Money") >= 200)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Mon3"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -300,7 +299,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Mon4":
-                if (PlayerPrefs.GetInt("Money") >= 300)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Mon4"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -316,7 +315,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Mon5":
-                if (PlayerPrefs.GetInt("Money") >= 400)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Mon5"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -332,7 +331,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Pk1":
-                if (PlayerPrefs.GetInt("Money") >= 200)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Pk1"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -348,7 +347,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Pk2":
-                if (PlayerPrefs.GetInt("Money") >= 250)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Pk2"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -364,7 +363,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Pk3":
-                if (PlayerPrefs.GetInt("Money") >= 350)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Pk3"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -380,7 +379,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Pk4":
-                if (PlayerPrefs.GetInt("Money") >= 500)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Pk4"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -396,7 +395,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Pk5":
-                if (PlayerPrefs.GetInt("Money") >= 1000)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Pk5"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -412,7 +411,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg1":
-                if (PlayerPrefs.GetInt("Money") >= 30)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg1"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -428,7 +427,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg2":
-                if (PlayerPrefs.GetInt("Money") >= 50)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg2"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -444,7 +443,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg3":
-                if (PlayerPrefs.GetInt("Money") >= 100)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg3"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -460,7 +459,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg4":
-                if (PlayerPrefs.GetInt("Money") >= 150)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg4"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -476,7 +475,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg5":
-                if (PlayerPrefs.GetInt("Money") >= 200)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg5"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -492,7 +491,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg6":
-                if (PlayerPrefs.GetInt("Money") >= 200)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg6"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -508,7 +507,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg7":
-                if (PlayerPrefs.GetInt("Money") >= 400)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg7"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -524,7 +523,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Seg8":
-                if (PlayerPrefs.GetInt("Money") >= 400)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Seg8"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -540,7 +539,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Remont":
-                if (PlayerPrefs.GetInt("Money") >= 15)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Remont"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -556,7 +555,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Magni1":
-                if (PlayerPrefs.GetInt("Money") >= 50)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Magni1"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -572,7 +571,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Magni2":
-                if (PlayerPrefs.GetInt("Money") >= 100)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Magni2"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
@@ -588,7 +587,7 @@ public class StandStol : MonoBehaviour
                     return;
                 }
             case "Magni3":
-                if (PlayerPrefs.GetInt("Money") >= 150)
+                if (PlayerPrefs.GetInt("Money") >= Prices["Magni3"])
                 {
                     GameObject.Find("Buton").GetComponent<AudioSource>().Play();
                     YEsContact = 0;
