@@ -19,7 +19,7 @@ public class Movemagaz : MonoBehaviour
     /// </summary>
     public static int Mo=0;
     /// <summary>
-    /// Index of the first visible chair, from 0 to 5: eight items, three visible, so 8 - 3 = 5
+    /// Index of the first visible console, from 0 to 5: eight items, three visible, so 8 - 3 = 5
     /// steps.
     /// </summary>
     public static int Se=0;

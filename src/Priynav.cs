@@ -262,7 +262,7 @@ public partial class Priynav : MonoBehaviour
                 }
                 if (kind == "Segi")
                 {
-                    Sila("MoSeg#");
+                    Polovina("MoSeg#");
                 }
                 else if ((bool)Pole(typeof(Priynav), "MoPk#"))
                 {
@@ -279,7 +279,7 @@ public partial class Priynav : MonoBehaviour
                 break;
             case "Moni":
                 Odin("Monic#_", int.Parse(nomer));
-                Sila("MoMoni#");
+                Polovina("MoMoni#");
                 break;
         }
     }
@@ -309,10 +309,10 @@ public partial class Priynav : MonoBehaviour
     }
 
     /// <summary>
-    /// StartPossi's MoSeg block (a console) or its MoMoni block (a monitor), on this slot's
-    /// MonaSt, MoChi and MoPk.
+    /// StartPossi's MoSeg block (a console) or its MoMoni block (a monitor), each worth half
+    /// (polovina) of a step, on this slot's MonaSt, MoChi and MoPk.
     /// </summary>
-    void Sila(string flag)
+    void Polovina(string flag)
     {
         float st = (float)Pole(typeof(Vectors), "MonaSt#");
         bool mo = (bool)Pole(typeof(Priynav), flag);
