@@ -65,8 +65,8 @@ public class Bibika : MonoBehaviour
         yield return new WaitForSeconds(5f);
         bib10.SetActive(false);
 
-        // Each pass starts a new coroutine instead of looping, so every cycle adds one more nested
-        // coroutine to this component.
+        // Each pass starts a new coroutine instead of looping; this one then ends, so the cycles
+        // do not nest or pile up.
         StartCoroutine(ENDD());
      } 
 }

@@ -6,7 +6,7 @@ public partial class Vectors : MonoBehaviour
 {
 	void Update () {
 		// GetKeyDown is true only on the frame Escape goes down, so holding the key does not
-		// repeat this. Update keeps being called while timeScale is 0, so every wave check below
+		// repeat this. Update keeps being called while timeScale is 0, so every wear check below
 		// still runs during the pause. Only scaled time stops.
 		if (Input.GetKeyDown ("escape")) {
 			// This method only ever sets timeScale to 0. The pause lasts until something gives it
